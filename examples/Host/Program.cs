@@ -121,7 +121,7 @@ namespace Host
                 hooks.FillMessageObject("rainqcomphismain : ExecuteService(sServiceName = \"svcSave\")", "ILBO0019", ex.Message);
                 Show("FillMessageObject(\"rainqcomphismain : ExecuteService(...)\", \"ILBO0019\", " + Quote(ex.Message) + ")", "done");
             }
-            foreach (string[] queued in ((Message)manager.GetMessageObject()).Messages)
+            foreach (string[] queued in ((Message)message).Messages)
             {
                 Console.WriteLine("message: " + string.Join(", ", Array.ConvertAll(queued, Quote)));
             }
