@@ -1700,7 +1700,7 @@ namespace rainqcomphistory_
             }
             catch (Exception ex)
             {
-                FillMessageObject("rainqcomphismain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rainqcomphismain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1715,7 +1715,7 @@ namespace rainqcomphistory_
             }
             catch (Exception ex)
             {
-                FillMessageObject("rainqcomphismain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rainqcomphismain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1823,7 +1823,7 @@ namespace rainqcomphistory_
             }
             catch (Exception ex)
             {
-                FillMessageObject("rainqcomphismain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rainqcomphismain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1838,7 +1838,7 @@ namespace rainqcomphistory_
             }
             catch (Exception ex)
             {
-                FillMessageObject("rainqcomphismain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rainqcomphismain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
