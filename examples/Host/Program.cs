@@ -36,7 +36,7 @@ namespace Host
             IScreenObjectLauncher launcher = null;
             IDataBroker broker = null;
 
-            // J1: screen set-up
+            // Screen set-up
             Show("Constructor_Start(items)", hooks.Constructor_Start(ref items));
             hooks.AddViewInfo_Start(ref items);
             Show("AddViewInfo_Start(items)", "done");
@@ -52,7 +52,7 @@ namespace Host
             Show("Constructor_After_InitializeControls(items)", hooks.Constructor_After_InitializeControls(ref items));
             Show("Constructor_End(items)", hooks.Constructor_End(ref items));
 
-            // J2 to J5: controls, data items, variables
+            // Controls, data items, variables
             ilbo.ResetControls();
             Show("ResetControls()", "done");
             Show("GetControl(\"txtName\")", ilbo.GetControl("txtName"));
@@ -62,7 +62,7 @@ namespace Host
             Show("SetDataItem(\"lnk1\", \"txtName\", 1, \"Smith\")", "done");
             Show("GetVariable(\"UserName\")", ilbo.GetVariable("UserName"));
 
-            // J6: task execution, then its hook stages
+            // Task execution, then its hook stages
             string url;
             Show("PerformTask(\"btnSave\", \"Click\", \"\")", ilbo.PerformTask("btnSave", "Click", "", out url) + ", sTargetURL = " + Quote(url));
             string service = "svcSave";
@@ -75,7 +75,7 @@ namespace Host
             Show("PerformTask_After_ExecuteService(bServiceResult = false)", hooks.PerformTask_After_ExecuteService("btnSave", "Click", "", out url, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult) + ", bServiceResult = " + serviceResult);
             Show("PerformTask_End", hooks.PerformTask_End("btnSave", "Click", "", out url, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult) + ", sTargetURL = " + Quote(url));
 
-            // J7 and J8: pre-processing and context values
+            // Pre-processing and context values
             Show("PreProcess1()", ilbo.PreProcess1());
             Show("PreProcess2()", ilbo.PreProcess2());
             Show("PreProcess3()", ilbo.PreProcess3());
@@ -83,7 +83,7 @@ namespace Host
             Show("SetContextValue(\"LastTab\", \"1\")", "done");
             Show("GetContextValue(\"LastTab\")", context.GetContextValue("LastTab"));
 
-            // J9 and J10: screen and task data, display URL
+            // Screen and task data, display URL
             var screen = new XmlDocument();
             screen.LoadXml("<screen><tab name=\"main\"><control id=\"txtName\">Smith</control></tab></screen>");
             XmlNode node = screen.DocumentElement;
@@ -95,7 +95,7 @@ namespace Host
             Show("GetTaskData(\"main\", \"taskSave\", node)", node.OuterXml);
             Show("GetDisplayURL(\"main\")", ilbo.GetDisplayURL("main"));
 
-            // J11: parallel processing, begin then end
+            // Parallel processing, begin then end
             AsyncCallback callback = null;
             var request = new VWRequestState();
             IAsyncResult result = null;
@@ -111,7 +111,7 @@ namespace Host
             Show("EndPerformTask_After_ExecuteService", hooks.EndPerformTask_After_ExecuteService(result, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult) + ", bServiceResult = " + serviceResult);
             Show("EndPerformTask_End", hooks.EndPerformTask_End(result, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult));
 
-            // J12: a failing stage reports its failure, then the session's messages are read
+            // A failing stage reports its failure, then the session's messages are read
             try
             {
                 throw new InvalidOperationException("Service svcSave did not answer");

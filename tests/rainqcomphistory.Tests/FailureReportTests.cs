@@ -9,7 +9,7 @@ using Xunit;
 
 namespace rainqcomphistory.Tests
 {
-    // J12: FillMessageObject queues on the session's manager. Every test that sets
+    // FillMessageObject queues on the session's manager. Every test that sets
     // HttpContext.Current stays in this class, which clears it after each test.
     public class FailureReportTests : IDisposable
     {
@@ -35,7 +35,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J12_EachFailureIsQueuedOnTheSessionManagersMessageObjectInOrder()
+        public void EachFailureIsQueuedOnTheSessionManagersMessageObjectInOrder()
         {
             var manager = new SessionManager();
             EnterRequest(manager);
@@ -49,7 +49,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J12_WithoutARequestOrASessionManagerNothingIsThrownOrQueued()
+        public void WithoutARequestOrASessionManagerNothingIsThrownOrQueued()
         {
             Assert.Null(HttpContext.Current);
             Assert.Null(Record.Exception(() => callout.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", "lost")));

@@ -11,9 +11,10 @@ using Xunit;
 
 namespace rainqcomphistory.Tests
 {
-    // Jobs J1 to J11 of shared/JOBS.md. The callout is called as the host holds it, through IILBO,
-    // IContext and IIlboCallOut; hook overloads that no interface carries are called on the class.
-    public class JobTests
+    // Each hook answers its documented default and leaves its by-ref arguments as passed. The callout
+    // is called as the host holds it, through IILBO, IContext and IIlboCallOut; hook overloads that
+    // no interface carries are called on the class.
+    public class HookDefaultTests
     {
         private readonly rainqcomphismain callout = new rainqcomphismain();
         private readonly Dictionary<string, Object> items0 = new Dictionary<string, Object> { { "tab", "main" } };
@@ -29,7 +30,7 @@ namespace rainqcomphistory.Tests
         private IDataBroker broker;
         private Exception error;
 
-        public JobTests()
+        public HookDefaultTests()
         {
             items = items0;
             table = table0;
@@ -56,7 +57,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J1_ScreenSetUpStagesReturnTrueAndLeaveTheirArgumentsAsPassed()
+        public void ScreenSetUpStagesReturnTrueAndLeaveTheirArgumentsAsPassed()
         {
             Assert.All(new[]
             {
@@ -83,7 +84,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J2_ControlResetCompletes()
+        public void ControlResetCompletes()
         {
             Ilbo.ResetControls();
             callout.ResetControls_Start(ref items);
@@ -96,7 +97,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J3_ControlLookupFindsNoControlAndKeepsTheId()
+        public void ControlLookupFindsNoControlAndKeepsTheId()
         {
             string id = "txtName";
             Assert.Null(Ilbo.GetControl(id));
@@ -111,7 +112,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J4_DataItemsAreEmptyWithOneInstanceAndKeepTheirArguments()
+        public void DataItemsAreEmptyWithOneInstanceAndKeepTheirArguments()
         {
             string link = "lnk1", item = "txtName", value = "Smith";
             long instance = 2;
@@ -141,7 +142,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J5_GlobalVariablesAreNull()
+        public void GlobalVariablesAreNull()
         {
             string name = "UserName";
             Assert.Null(Ilbo.GetVariable(name));
@@ -153,7 +154,7 @@ namespace rainqcomphistory.Tests
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
-        public void J6_TaskExecutionSucceedsWithNoTargetAndPassesTheServiceResultOn(bool passed)
+        public void TaskExecutionSucceedsWithNoTargetAndPassesTheServiceResultOn(bool passed)
         {
             const string control = "btnSave", evt = "Click", details = "";
             string url, service = "svcSave";
@@ -185,7 +186,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J7_PreProcessingReturnsTrue()
+        public void PreProcessingReturnsTrue()
         {
             Assert.All(new[]
             {
@@ -206,7 +207,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J8_ContextValueIsBoxedTrueWhileItsHooksGiveNull()
+        public void ContextValueIsBoxedTrueWhileItsHooksGiveNull()
         {
             string name = "LastTab";
             object value = "main";
@@ -230,7 +231,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J9_ScreenAndTaskDataLeaveTheNodeAsPassed()
+        public void ScreenAndTaskDataLeaveTheNodeAsPassed()
         {
             var screen = new XmlDocument();
             screen.LoadXml("<screen><tab name=\"main\"><control id=\"txtName\">Smith</control></tab></screen>");
@@ -263,7 +264,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J10_DisplayUrlIsEmpty()
+        public void DisplayUrlIsEmpty()
         {
             string tab = "main";
             Assert.All(new[]
@@ -275,7 +276,7 @@ namespace rainqcomphistory.Tests
         }
 
         [Fact]
-        public void J11_ParallelProcessingReturnsTrueAndLeavesItsArgumentsAsPassed()
+        public void ParallelProcessingReturnsTrueAndLeavesItsArgumentsAsPassed()
         {
             var request = new VWRequestState();
             IAsyncResult passed = Task.CompletedTask, ar = passed;
