@@ -16,15 +16,15 @@ namespace rainqcomphistory_
 {
     /*<Code Section End>*/
 
+    /// <summary>
+    /// Every interface method and hook in this class is an empty placeholder that returns a
+    /// fixed default. Code goes only between the Code Section markers so that the surrounding
+    /// try/catch still logs and rethrows.
+    /// </summary>
     public class rainqcomphismain : IILBO, IContext, IIlboCallOut
     {
 
         #region "Controls signature functions"
-        /// <summary>
-        /// Every interface method and hook in this class is an empty placeholder that returns a
-        /// fixed default. Code goes only between the Code Section markers so that the surrounding
-        /// try/catch still logs and rethrows.
-        /// </summary>
         public IControl GetControl(string sControlID)
         {
             try
